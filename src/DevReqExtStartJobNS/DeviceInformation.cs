@@ -1,0 +1,62 @@
+using System;
+using System.Xml.Serialization;
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_8Library.IF.DevReqExtStartJobNS
+{
+/// <summary>
+/// Device identity for the start-job request. DeviceID is optional, starts as null and is not
+/// length-checked.
+/// </summary>
+public class DeviceInformation
+{
+  // DeviceID
+  // 任意
+  // デバイス ID (要求メッセージが送信される特定のセッションをサポートする、
+  // デバイスの動作中のマルチファンクションシステムに対して一意の ID)。
+  // Max length: 128
+  private string m_DeviceID;
+public DeviceInformation()
+{
+}
+//==========================================================
+// clone method
+//==========================================================
+public DeviceInformation Clone()
+{
+  DeviceInformation ret = new DeviceInformation();
+  ret.DeviceID = this.m_DeviceID;
+  return ret;
+}
+public bool Equals(DeviceInformation obj)
+{
+  if (obj == null)
+  {
+    return false;
+  }
+  // Null on both sides passes. Null on one side only returns false.
+  if (m_DeviceID == null && obj.DeviceID != null
+      || m_DeviceID != null && obj.DeviceID == null)
+  {
+    return false;
+  }
+  if (m_DeviceID != null && obj.DeviceID != null)
+  {
+    if (obj.DeviceID.Equals(this.m_DeviceID) == false)
+    {
+      return false;
+    }
+  }
+  return true;
+}
+public string DeviceID
+{
+  get
+  {
+    return this.m_DeviceID;
+  }
+  set
+  {
+    this.m_DeviceID = value;
+  }
+}
+}
+}
