@@ -1,8 +1,5 @@
 using System;
 using System.Xml.Serialization;
-using DRADEVIO.OpenAPISDK.Common;
-using DRADEVIO.OpenAPISDK.MessagePullReceiveCommon.DataConstruct.Common.Request;
-using DRADEVIO.OpenAPISDK.MessagePullReceiveCommon.DataConstruct.Common.Response;
 
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_8Library.IF.Common.PrintSettingNS
 {

@@ -2,6 +2,156 @@ using System;
 using System.Xml.Serialization;
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_8Library.IF.Common.PrintSettingNS {
     /// <summary>
+    /// メモリブロック名：PrintSetting
+    /// </summary>
+    public class PrintSetting {
+
+        // グループ名：PrintSetting
+        private MediaSource m_MediaSource;
+        private OutputStyle m_OutputStyle;
+        private PageStamp m_PageStamp;
+        private Paperfold m_Paperfold;
+        private OutTray m_OutTray;
+
+        public PrintSetting() {
+            m_MediaSource = null;
+            m_OutputStyle = null;
+            m_PageStamp = null;
+            m_Paperfold = null;
+            m_OutTray = null;
+        }
+
+        /// 
+        /// <summary>
+        /// ディープコピーを作成
+        /// </summary>
+        /// <returns>作成したディープコピーのプロジェクトオブジェクト</returns>
+        /// 
+        public PrintSetting Clone() {
+            PrintSetting cloneObj = new PrintSetting();
+            // Each block that is set is copied through its own Clone; a null block stays null.
+            if(m_MediaSource != null) {
+                cloneObj.MediaSource = this.m_MediaSource.Clone();
+            }
+            if(m_OutputStyle != null) {
+                cloneObj.OutputStyle = this.m_OutputStyle.Clone();
+            }
+            if(m_PageStamp != null) {
+                cloneObj.PageStamp = this.m_PageStamp.Clone();
+            }
+            if(m_Paperfold != null) {
+                cloneObj.Paperfold = this.m_Paperfold.Clone();
+            }
+            if(m_OutTray != null) {
+                cloneObj.OutTray = this.m_OutTray.Clone();
+            }
+            return cloneObj;
+        }
+
+        /// 
+        /// <summary>
+        /// 指定されたメモリブロック「PrintSetting」の値を比較する
+        /// </summary>
+        /// 
+        /// <param name="obj">比較対象となる「PrintSetting」</param>
+        /// <returns>等しい場 trueを返します。それ以外の場合、falseを返します</returns>
+        /// 
+        public bool Equals(PrintSetting obj) {
+            if(obj != null) {
+                // Blocks are compared in order: null matches only null, otherwise the block's own
+                // Equals decides, and the first mismatch returns false.
+                if((m_MediaSource == null && obj.MediaSource != null) || (m_MediaSource != null && obj.MediaSource == null)) {
+                    return false;
+                } else if(m_MediaSource != null && obj.MediaSource != null) {
+                    if(!obj.MediaSource.Equals(this.m_MediaSource)) {
+                        return false;
+                    }
+                }
+
+                if((m_OutputStyle == null && obj.OutputStyle != null) || (m_OutputStyle != null && obj.OutputStyle == null)) {
+                    return false;
+                } else if(m_OutputStyle != null && obj.OutputStyle != null) {
+                    if(!obj.OutputStyle.Equals(this.m_OutputStyle)) {
+                        return false;
+                    }
+                }
+
+                if((m_PageStamp == null && obj.PageStamp != null) || (m_PageStamp != null && obj.PageStamp == null)) {
+                    return false;
+                } else if(m_PageStamp != null && obj.PageStamp != null) {
+                    if(!obj.PageStamp.Equals(this.m_PageStamp)) {
+                        return false;
+                    }
+                }
+
+                if((m_Paperfold == null && obj.Paperfold != null) || (m_Paperfold != null && obj.Paperfold == null)) {
+                    return false;
+                } else if(m_Paperfold != null && obj.Paperfold != null) {
+                    if(!obj.Paperfold.Equals(this.m_Paperfold)) {
+                        return false;
+                    }
+                }
+
+                if((m_OutTray == null && obj.OutTray != null) || (m_OutTray != null && obj.OutTray == null)) {
+                    return false;
+                } else if(m_OutTray != null && obj.OutTray != null) {
+                    if(!obj.OutTray.Equals(this.m_OutTray)) {
+                        return false;
+                    }
+                }
+                return true;
+            } else return false;
+        }
+
+
+
+        public MediaSource MediaSource {
+            get {
+                return m_MediaSource;
+            }
+            set {
+                m_MediaSource = value;
+            }
+        }
+
+        public OutputStyle OutputStyle {
+            get {
+                return m_OutputStyle;
+            }
+            set {
+                m_OutputStyle = value;
+            }
+        }
+
+        public PageStamp PageStamp {
+            get {
+                return m_PageStamp;
+            }
+            set {
+                m_PageStamp = value;
+            }
+        }
+
+        public Paperfold Paperfold {
+            get {
+                return m_Paperfold;
+            }
+            set {
+                m_Paperfold = value;
+            }
+        }
+
+        public OutTray OutTray {
+            get {
+                return m_OutTray;
+            }
+            set {
+                m_OutTray = value;
+            }
+        }
+    }
+
+    /// <summary>
     /// メモリブロック名：JimonTimeKind
     /// </summary>
     public class JimonTimeKind {
